@@ -1,0 +1,362 @@
+namespace server_msg_db
+{
+#region ack_rank_academy_gameuser
+using System;
+
+using System.Collections.Generic;
+
+using System.Linq;
+
+using System.Text;
+
+using Thrift;
+
+using Thrift.Protocol;
+
+[Serializable]
+
+public class ack_rank_academy_gameuser : TBase
+{
+  private gen_define.MsgInfo _msgInfo;
+  /// <summary>
+  /// Holds the request as a nested struct, so its null flags and ids travel back with the reply
+  /// when set.
+  /// </summary>
+  private req_rank_academy_gameuser _reqMsg;
+  private int _sqlReturnValue;
+  private List<shot_type.rank_academy_gameuser_info> _infos;
+  private List<shot_type.rank_academy_gameuser_info_1> _infos_1;
+  private int _return_value;
+
+  public Isset __isset;
+
+  [Serializable]
+  public struct Isset
+      {
+    public bool msgInfo;
+    public bool reqMsg;
+    public bool sqlReturnValue;
+    public bool infos;
+    public bool infos_1;
+    public bool return_value;
+  }
+
+  public gen_define.MsgInfo MsgInfo
+  {
+    get
+    {
+      return _msgInfo;
+    }
+    set
+    {
+      __isset.msgInfo = true;
+      this._msgInfo = value;
+    }
+  }
+
+  public req_rank_academy_gameuser ReqMsg
+  {
+    get
+    {
+      return _reqMsg;
+    }
+    set
+    {
+      __isset.reqMsg = true;
+      this._reqMsg = value;
+    }
+  }
+
+  public int SqlReturnValue
+  {
+    get
+    {
+      return _sqlReturnValue;
+    }
+    set
+    {
+      __isset.sqlReturnValue = true;
+      this._sqlReturnValue = value;
+    }
+  }
+
+  public List<shot_type.rank_academy_gameuser_info> Infos
+  {
+    get
+    {
+      return _infos;
+    }
+    set
+    {
+      __isset.infos = true;
+      this._infos = value;
+    }
+  }
+
+  public List<shot_type.rank_academy_gameuser_info_1> Infos_1
+  {
+    get
+    {
+      return _infos_1;
+    }
+    set
+    {
+      __isset.infos_1 = true;
+      this._infos_1 = value;
+    }
+  }
+
+  public int Return_value
+  {
+    get
+    {
+      return _return_value;
+    }
+    set
+    {
+      __isset.return_value = true;
+      this._return_value = value;
+    }
+  }
+
+  /// <summary>
+  /// As with the other reply, only the header is preset; SqlReturnValue and Return_value stay off
+  /// the wire until assigned.
+  /// </summary>
+  public ack_rank_academy_gameuser() {
+      _msgInfo = new gen_define.MsgInfo();
+      this._msgInfo.MsgId = 28906;
+      this.__isset.msgInfo = true;
+    }
+
+  public void Read (TProtocol iprot)
+  {
+    iprot.IncrementRecursionDepth();
+    try
+    {
+      TField field;
+      iprot.ReadStructBegin();
+      while (true)
+      {
+        field = iprot.ReadFieldBegin();
+        if (field.Type == TType.Stop) { 
+          break;
+        }
+        switch (field.ID)
+        {
+          case 1:
+            if (field.Type == TType.Struct) {
+              MsgInfo = new gen_define.MsgInfo();
+              MsgInfo.Read(iprot);
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 2:
+            if (field.Type == TType.Struct) {
+              // The nested request's own constructor first sets its null flags, then Read
+              // overwrites whatever the wire carries.
+              ReqMsg = new req_rank_academy_gameuser();
+              ReqMsg.Read(iprot);
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 3:
+            if (field.Type == TType.I32) {
+              SqlReturnValue = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 4:
+            if (field.Type == TType.List) {
+              {
+                // A repeated field 4 replaces the list rather than appending, and elements are
+                // read in wire order.
+                Infos = new List<shot_type.rank_academy_gameuser_info>();
+                TList _list20 = iprot.ReadListBegin();
+                for( int _i21 = 0; _i21 < _list20.Count; ++_i21)
+                {
+                  shot_type.rank_academy_gameuser_info _elem22;
+                  _elem22 = new shot_type.rank_academy_gameuser_info();
+                  _elem22.Read(iprot);
+                  Infos.Add(_elem22);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 5:
+            if (field.Type == TType.List) {
+              {
+                Infos_1 = new List<shot_type.rank_academy_gameuser_info_1>();
+                TList _list23 = iprot.ReadListBegin();
+                for( int _i24 = 0; _i24 < _list23.Count; ++_i24)
+                {
+                  shot_type.rank_academy_gameuser_info_1 _elem25;
+                  _elem25 = new shot_type.rank_academy_gameuser_info_1();
+                  _elem25.Read(iprot);
+                  Infos_1.Add(_elem25);
+                }
+                iprot.ReadListEnd();
+              }
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          case 6:
+            // Field 6 here is Return_value, unlike field 6 in the request, where it is a bool
+            // flag; ids are per struct.
+            if (field.Type == TType.I32) {
+              Return_value = iprot.ReadI32();
+            } else { 
+              TProtocolUtil.Skip(iprot, field.Type);
+            }
+            break;
+          default: 
+            TProtocolUtil.Skip(iprot, field.Type);
+            break;
+        }
+        iprot.ReadFieldEnd();
+      }
+      iprot.ReadStructEnd();
+    }
+    finally
+    {
+      iprot.DecrementRecursionDepth();
+    }
+  }
+
+  public void Write(TProtocol oprot) {
+    oprot.IncrementRecursionDepth();
+    try
+    {
+      TStruct struc = new TStruct("ack_rank_academy_gameuser");
+      oprot.WriteStructBegin(struc);
+      TField field = new TField();
+      if (MsgInfo != null && __isset.msgInfo) {
+        field.Name = "msgInfo";
+        field.Type = TType.Struct;
+        field.ID = 1;
+        oprot.WriteFieldBegin(field);
+        MsgInfo.Write(oprot);
+        oprot.WriteFieldEnd();
+      }
+      // Skipped when null, so the receiver cannot distinguish an unset echo from a null one.
+      if (ReqMsg != null && __isset.reqMsg) {
+        field.Name = "reqMsg";
+        field.Type = TType.Struct;
+        field.ID = 2;
+        oprot.WriteFieldBegin(field);
+        ReqMsg.Write(oprot);
+        oprot.WriteFieldEnd();
+      }
+      if (__isset.sqlReturnValue) {
+        field.Name = "sqlReturnValue";
+        field.Type = TType.I32;
+        field.ID = 3;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(SqlReturnValue);
+        oprot.WriteFieldEnd();
+      }
+      if (Infos != null && __isset.infos) {
+        field.Name = "infos";
+        field.Type = TType.List;
+        field.ID = 4;
+        oprot.WriteFieldBegin(field);
+        {
+          // Count is taken once up front; adding elements during the loop would throw and leave
+          // the output half written.
+          oprot.WriteListBegin(new TList(TType.Struct, Infos.Count));
+          foreach (shot_type.rank_academy_gameuser_info _iter26 in Infos)
+          {
+                        _iter26.Write(oprot);
+          }
+          oprot.WriteListEnd();
+        }
+        oprot.WriteFieldEnd();
+      }
+      if (Infos_1 != null && __isset.infos_1) {
+        field.Name = "infos_1";
+        field.Type = TType.List;
+        field.ID = 5;
+        oprot.WriteFieldBegin(field);
+        {
+          oprot.WriteListBegin(new TList(TType.Struct, Infos_1.Count));
+          foreach (shot_type.rank_academy_gameuser_info_1 _iter27 in Infos_1)
+          {
+                        _iter27.Write(oprot);
+          }
+          oprot.WriteListEnd();
+        }
+        oprot.WriteFieldEnd();
+      }
+      if (__isset.return_value) {
+        field.Name = "return_value";
+        field.Type = TType.I32;
+        field.ID = 6;
+        oprot.WriteFieldBegin(field);
+        oprot.WriteI32(Return_value);
+        oprot.WriteFieldEnd();
+      }
+      oprot.WriteFieldStop();
+      oprot.WriteStructEnd();
+    }
+    finally
+    {
+      // Runs even if a nested Write throws, keeping the depth counter balanced for reuse of the
+      // protocol.
+      oprot.DecrementRecursionDepth();
+    }
+  }
+
+  public override string ToString() {
+    StringBuilder __sb = new StringBuilder("ack_rank_academy_gameuser(");
+    bool __first = true;
+    if (MsgInfo != null && __isset.msgInfo) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("MsgInfo: ");
+      __sb.Append(MsgInfo== null ? "<null>" : MsgInfo.ToString());
+    }
+    if (ReqMsg != null && __isset.reqMsg) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("ReqMsg: ");
+      __sb.Append(ReqMsg== null ? "<null>" : ReqMsg.ToString());
+    }
+    if (__isset.sqlReturnValue) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("SqlReturnValue: ");
+      __sb.Append(SqlReturnValue);
+    }
+    if (Infos != null && __isset.infos) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Infos: ");
+      __sb.Append(Infos);
+    }
+    if (Infos_1 != null && __isset.infos_1) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Infos_1: ");
+      __sb.Append(Infos_1);
+    }
+    if (__isset.return_value) {
+      if(!__first) { __sb.Append(", "); }
+      __first = false;
+      __sb.Append("Return_value: ");
+      __sb.Append(Return_value);
+    }
+    __sb.Append(")");
+    return __sb.ToString();
+  }
+
+}
+#endregion ack_rank_academy_gameuser
+
+}

@@ -1,0 +1,1313 @@
+using System;
+using System.Text;
+using Thrift;
+using Thrift.Collections;
+using Thrift.Protocol;
+
+namespace server_msg_db
+{
+  /// <summary>
+  /// A request to the log database recording one ticket reward claim. Each value field has a
+  /// matching bool "_null" flag, and __isset records which members were assigned. Write and
+  /// ToString emit only members marked there. A value of 0 is written if it was assigned, and
+  /// skipped if it was never set.
+  /// </summary>
+  [Serializable]
+  public class req_logsp_facebook_responseticket_gamelog : TBase
+  {
+    private gen_define.MsgInfo _msgInfo;
+    private int _in_before_cash_gold;
+    private int _in_before_cash_ruby;
+    private int _in_before_gold;
+    private int _in_before_ruby;
+    private long _in_character_id;
+    private int _in_character_level;
+    private string _in_contry_code;
+    private string _in_ip;
+    private int _in_mail_id;
+    private string _in_nickname;
+    private int _in_result_cash_gold;
+    private int _in_result_cash_ruby;
+    private int _in_result_gold;
+    private int _in_result_ruby;
+    private long _in_user_id;
+    private bool _in_before_cash_gold_null;
+    private bool _in_before_cash_ruby_null;
+    private bool _in_before_gold_null;
+    private bool _in_before_ruby_null;
+    private bool _in_character_id_null;
+    private bool _in_character_level_null;
+    private bool _in_contry_code_null;
+    private bool _in_ip_null;
+    private bool _in_mail_id_null;
+    private bool _in_nickname_null;
+    private bool _in_result_cash_gold_null;
+    private bool _in_result_cash_ruby_null;
+    private bool _in_result_gold_null;
+    private bool _in_result_ruby_null;
+    private bool _in_user_id_null;
+
+    public gen_define.MsgInfo MsgInfo
+    {
+      get
+      {
+        return _msgInfo;
+      }
+      set
+      {
+        // Every setter marks its member present before storing, including when the value is null
+        // or 0, so assignment alone decides whether Write sends the member.
+        __isset.msgInfo = true;
+        this._msgInfo = value;
+      }
+    }
+
+    public int In_before_cash_gold
+    {
+      get
+      {
+        return _in_before_cash_gold;
+      }
+      set
+      {
+        __isset.in_before_cash_gold = true;
+        this._in_before_cash_gold = value;
+      }
+    }
+
+    public int In_before_cash_ruby
+    {
+      get
+      {
+        return _in_before_cash_ruby;
+      }
+      set
+      {
+        __isset.in_before_cash_ruby = true;
+        this._in_before_cash_ruby = value;
+      }
+    }
+
+    public int In_before_gold
+    {
+      get
+      {
+        return _in_before_gold;
+      }
+      set
+      {
+        __isset.in_before_gold = true;
+        this._in_before_gold = value;
+      }
+    }
+
+    public int In_before_ruby
+    {
+      get
+      {
+        return _in_before_ruby;
+      }
+      set
+      {
+        __isset.in_before_ruby = true;
+        this._in_before_ruby = value;
+      }
+    }
+
+    public long In_character_id
+    {
+      get
+      {
+        return _in_character_id;
+      }
+      set
+      {
+        __isset.in_character_id = true;
+        this._in_character_id = value;
+      }
+    }
+
+    public int In_character_level
+    {
+      get
+      {
+        return _in_character_level;
+      }
+      set
+      {
+        __isset.in_character_level = true;
+        this._in_character_level = value;
+      }
+    }
+
+    public string In_contry_code
+    {
+      get
+      {
+        return _in_contry_code;
+      }
+      set
+      {
+        // Marks the member present even for null. Write and ToString then still skip it because of
+        // their separate null check.
+        __isset.in_contry_code = true;
+        this._in_contry_code = value;
+      }
+    }
+
+    public string In_ip
+    {
+      get
+      {
+        return _in_ip;
+      }
+      set
+      {
+        __isset.in_ip = true;
+        this._in_ip = value;
+      }
+    }
+
+    public int In_mail_id
+    {
+      get
+      {
+        return _in_mail_id;
+      }
+      set
+      {
+        __isset.in_mail_id = true;
+        this._in_mail_id = value;
+      }
+    }
+
+    public string In_nickname
+    {
+      get
+      {
+        return _in_nickname;
+      }
+      set
+      {
+        __isset.in_nickname = true;
+        this._in_nickname = value;
+      }
+    }
+
+    public int In_result_cash_gold
+    {
+      get
+      {
+        return _in_result_cash_gold;
+      }
+      set
+      {
+        __isset.in_result_cash_gold = true;
+        this._in_result_cash_gold = value;
+      }
+    }
+
+    public int In_result_cash_ruby
+    {
+      get
+      {
+        return _in_result_cash_ruby;
+      }
+      set
+      {
+        __isset.in_result_cash_ruby = true;
+        this._in_result_cash_ruby = value;
+      }
+    }
+
+    public int In_result_gold
+    {
+      get
+      {
+        return _in_result_gold;
+      }
+      set
+      {
+        __isset.in_result_gold = true;
+        this._in_result_gold = value;
+      }
+    }
+
+    public int In_result_ruby
+    {
+      get
+      {
+        return _in_result_ruby;
+      }
+      set
+      {
+        __isset.in_result_ruby = true;
+        this._in_result_ruby = value;
+      }
+    }
+
+    public long In_user_id
+    {
+      get
+      {
+        return _in_user_id;
+      }
+      set
+      {
+        __isset.in_user_id = true;
+        this._in_user_id = value;
+      }
+    }
+
+    public bool In_before_cash_gold_null
+    {
+      get
+      {
+        return _in_before_cash_gold_null;
+      }
+      set
+      {
+        // Assigning false here is not the same as leaving the flag alone only if __isset was
+        // cleared earlier, because the constructor already marks every flag present.
+        __isset.in_before_cash_gold_null = true;
+        this._in_before_cash_gold_null = value;
+      }
+    }
+
+    public bool In_before_cash_ruby_null
+    {
+      get
+      {
+        return _in_before_cash_ruby_null;
+      }
+      set
+      {
+        __isset.in_before_cash_ruby_null = true;
+        this._in_before_cash_ruby_null = value;
+      }
+    }
+
+    public bool In_before_gold_null
+    {
+      get
+      {
+        return _in_before_gold_null;
+      }
+      set
+      {
+        __isset.in_before_gold_null = true;
+        this._in_before_gold_null = value;
+      }
+    }
+
+    public bool In_before_ruby_null
+    {
+      get
+      {
+        return _in_before_ruby_null;
+      }
+      set
+      {
+        __isset.in_before_ruby_null = true;
+        this._in_before_ruby_null = value;
+      }
+    }
+
+    public bool In_character_id_null
+    {
+      get
+      {
+        return _in_character_id_null;
+      }
+      set
+      {
+        __isset.in_character_id_null = true;
+        this._in_character_id_null = value;
+      }
+    }
+
+    public bool In_character_level_null
+    {
+      get
+      {
+        return _in_character_level_null;
+      }
+      set
+      {
+        __isset.in_character_level_null = true;
+        this._in_character_level_null = value;
+      }
+    }
+
+    public bool In_contry_code_null
+    {
+      get
+      {
+        return _in_contry_code_null;
+      }
+      set
+      {
+        __isset.in_contry_code_null = true;
+        this._in_contry_code_null = value;
+      }
+    }
+
+    public bool In_ip_null
+    {
+      get
+      {
+        return _in_ip_null;
+      }
+      set
+      {
+        __isset.in_ip_null = true;
+        this._in_ip_null = value;
+      }
+    }
+
+    public bool In_mail_id_null
+    {
+      get
+      {
+        return _in_mail_id_null;
+      }
+      set
+      {
+        __isset.in_mail_id_null = true;
+        this._in_mail_id_null = value;
+      }
+    }
+
+    public bool In_nickname_null
+    {
+      get
+      {
+        return _in_nickname_null;
+      }
+      set
+      {
+        __isset.in_nickname_null = true;
+        this._in_nickname_null = value;
+      }
+    }
+
+    public bool In_result_cash_gold_null
+    {
+      get
+      {
+        return _in_result_cash_gold_null;
+      }
+      set
+      {
+        __isset.in_result_cash_gold_null = true;
+        this._in_result_cash_gold_null = value;
+      }
+    }
+
+    public bool In_result_cash_ruby_null
+    {
+      get
+      {
+        return _in_result_cash_ruby_null;
+      }
+      set
+      {
+        __isset.in_result_cash_ruby_null = true;
+        this._in_result_cash_ruby_null = value;
+      }
+    }
+
+    public bool In_result_gold_null
+    {
+      get
+      {
+        return _in_result_gold_null;
+      }
+      set
+      {
+        __isset.in_result_gold_null = true;
+        this._in_result_gold_null = value;
+      }
+    }
+
+    public bool In_result_ruby_null
+    {
+      get
+      {
+        return _in_result_ruby_null;
+      }
+      set
+      {
+        __isset.in_result_ruby_null = true;
+        this._in_result_ruby_null = value;
+      }
+    }
+
+    public bool In_user_id_null
+    {
+      get
+      {
+        return _in_user_id_null;
+      }
+      set
+      {
+        __isset.in_user_id_null = true;
+        this._in_user_id_null = value;
+      }
+    }
+
+
+    /// <summary>
+    /// One entry per member. A setter turns its entry on and nothing here turns one off again. Read
+    /// sets entries only for fields it finds on the wire with the expected type.
+    /// </summary>
+    [Serializable]
+    public struct Isset {
+      public bool msgInfo;
+      public bool in_before_cash_gold;
+      public bool in_before_cash_ruby;
+      public bool in_before_gold;
+      public bool in_before_ruby;
+      public bool in_character_id;
+      public bool in_character_level;
+      public bool in_contry_code;
+      public bool in_ip;
+      public bool in_mail_id;
+      public bool in_nickname;
+      public bool in_result_cash_gold;
+      public bool in_result_cash_ruby;
+      public bool in_result_gold;
+      public bool in_result_ruby;
+      public bool in_user_id;
+      public bool in_before_cash_gold_null;
+      public bool in_before_cash_ruby_null;
+      public bool in_before_gold_null;
+      public bool in_before_ruby_null;
+      public bool in_character_id_null;
+      public bool in_character_level_null;
+      public bool in_contry_code_null;
+      public bool in_ip_null;
+      public bool in_mail_id_null;
+      public bool in_nickname_null;
+      public bool in_result_cash_gold_null;
+      public bool in_result_cash_ruby_null;
+      public bool in_result_gold_null;
+      public bool in_result_ruby_null;
+      public bool in_user_id_null;
+    }
+
+    /// <summary>
+    /// Public and mutable. Any caller can clear or set an entry directly, which changes what Write
+    /// sends without touching the stored value.
+    /// </summary>
+    public Isset __isset;
+
+    /// <summary>
+    /// Every new instance starts with MsgInfo present and its MsgId fixed, and with all fifteen
+    /// "_null" flags set to false and marked present. So a message built here always writes the
+    /// MsgInfo struct and all fifteen flags, even if the caller never touches them. The value
+    /// fields (ids 2 to 16) start unmarked and are written only after their setters run.
+    /// </summary>
+    public req_logsp_facebook_responseticket_gamelog() {
+      this._msgInfo = new gen_define.MsgInfo();
+      // Read replaces MsgInfo with a fresh instance taken from the wire, so after a read this id
+      // is whatever the sender wrote, not this constant.
+      this._msgInfo.MsgId = 49045;
+      this.__isset.msgInfo = true;
+
+      // Each flag is assigned false and then marked present. Clearing a flag's __isset entry is
+      // the only way to keep it off the wire.
+      this._in_before_cash_gold_null = false;
+      this.__isset.in_before_cash_gold_null = true;
+      this._in_before_cash_ruby_null = false;
+      this.__isset.in_before_cash_ruby_null = true;
+      this._in_before_gold_null = false;
+      this.__isset.in_before_gold_null = true;
+      this._in_before_ruby_null = false;
+      this.__isset.in_before_ruby_null = true;
+      this._in_character_id_null = false;
+      this.__isset.in_character_id_null = true;
+      this._in_character_level_null = false;
+      this.__isset.in_character_level_null = true;
+      this._in_contry_code_null = false;
+      this.__isset.in_contry_code_null = true;
+      this._in_ip_null = false;
+      this.__isset.in_ip_null = true;
+      this._in_mail_id_null = false;
+      this.__isset.in_mail_id_null = true;
+      this._in_nickname_null = false;
+      this.__isset.in_nickname_null = true;
+      this._in_result_cash_gold_null = false;
+      this.__isset.in_result_cash_gold_null = true;
+      this._in_result_cash_ruby_null = false;
+      this.__isset.in_result_cash_ruby_null = true;
+      this._in_result_gold_null = false;
+      this.__isset.in_result_gold_null = true;
+      this._in_result_ruby_null = false;
+      this.__isset.in_result_ruby_null = true;
+      this._in_user_id_null = false;
+      this.__isset.in_user_id_null = true;
+    }
+
+    /// <summary>
+    /// Fills this instance from the protocol until a Stop field. Fields missing from the input keep
+    /// their current values and __isset entries. Reading into a reused instance can therefore mix
+    /// old and new data, and the flags keep their constructor defaults when the sender omits them.
+    /// </summary>
+    public void Read (TProtocol iprot)
+    {
+      // Paired with the decrement in finally, so the depth count stays balanced even when a read
+      // throws partway through.
+      iprot.IncrementRecursionDepth();
+      try
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          // Stop is the only exit from the loop. Input without a terminating Stop field keeps
+          // reading until the protocol throws.
+          if (field.Type == TType.Stop) { 
+            break;
+          }
+          // The field ids are the wire contract shared with the reader on the other side.
+          // Renumbering or reusing an id makes peers read values into the wrong members.
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.Struct) {
+                // A new MsgInfo is built rather than reading into the existing one, so nothing
+                // from the constructor's MsgInfo survives a read.
+                this.MsgInfo = new gen_define.MsgInfo();
+                this.MsgInfo.Read(iprot);
+              } else { 
+                // A field whose id is known but whose type differs is skipped, not rejected. The
+                // member keeps its prior value and stays unmarked unless it was already set.
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == TType.I32) {
+                this.In_before_cash_gold = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 3:
+              if (field.Type == TType.I32) {
+                this.In_before_cash_ruby = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 4:
+              if (field.Type == TType.I32) {
+                this.In_before_gold = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 5:
+              if (field.Type == TType.I32) {
+                this.In_before_ruby = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 6:
+              if (field.Type == TType.I64) {
+                this.In_character_id = iprot.ReadI64();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 7:
+              if (field.Type == TType.I32) {
+                this.In_character_level = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 8:
+              if (field.Type == TType.String) {
+                // A string read here marks the member present even if it is empty. Write later
+                // sends the empty string because it is not null.
+                this.In_contry_code = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 9:
+              if (field.Type == TType.String) {
+                this.In_ip = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 10:
+              if (field.Type == TType.I32) {
+                this.In_mail_id = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 11:
+              if (field.Type == TType.String) {
+                this.In_nickname = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 12:
+              if (field.Type == TType.I32) {
+                this.In_result_cash_gold = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 13:
+              if (field.Type == TType.I32) {
+                this.In_result_cash_ruby = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 14:
+              if (field.Type == TType.I32) {
+                this.In_result_gold = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 15:
+              if (field.Type == TType.I32) {
+                this.In_result_ruby = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 16:
+              if (field.Type == TType.I64) {
+                this.In_user_id = iprot.ReadI64();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 17:
+              if (field.Type == TType.Bool) {
+                this.In_before_cash_gold_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 18:
+              if (field.Type == TType.Bool) {
+                this.In_before_cash_ruby_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 19:
+              if (field.Type == TType.Bool) {
+                this.In_before_gold_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 20:
+              if (field.Type == TType.Bool) {
+                this.In_before_ruby_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 21:
+              if (field.Type == TType.Bool) {
+                this.In_character_id_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 22:
+              if (field.Type == TType.Bool) {
+                this.In_character_level_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 23:
+              if (field.Type == TType.Bool) {
+                this.In_contry_code_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 24:
+              if (field.Type == TType.Bool) {
+                this.In_ip_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 25:
+              if (field.Type == TType.Bool) {
+                this.In_mail_id_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 26:
+              if (field.Type == TType.Bool) {
+                this.In_nickname_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 27:
+              if (field.Type == TType.Bool) {
+                this.In_result_cash_gold_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 28:
+              if (field.Type == TType.Bool) {
+                this.In_result_cash_ruby_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 29:
+              if (field.Type == TType.Bool) {
+                this.In_result_gold_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 30:
+              if (field.Type == TType.Bool) {
+                this.In_result_ruby_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 31:
+              if (field.Type == TType.Bool) {
+                this.In_user_id_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            // Unknown ids are skipped, so a sender with extra fields can still be read.
+            default: 
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+      finally
+      {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    /// <summary>
+    /// Writes only members marked in __isset, in ascending id order, then a Stop field. A
+    /// default-built instance with no setters called produces MsgInfo plus the fifteen "_null"
+    /// flags, all false.
+    /// </summary>
+    public void Write(TProtocol oprot) {
+      // Balanced in finally, as in Read.
+      oprot.IncrementRecursionDepth();
+      try
+      {
+        TStruct struc = new TStruct("req_logsp_facebook_responseticket_gamelog");
+        oprot.WriteStructBegin(struc);
+        // One TField is reused for every member. Name, Type and ID are all reassigned before each
+        // WriteFieldBegin, so dropping any one of those assignments would carry the previous
+        // member's value into the next field.
+        TField field = new TField();
+        // Both checks are needed. Assigning null through the MsgInfo setter still marks it
+        // present, and writing it would then dereference null.
+        if (MsgInfo != null && __isset.msgInfo) {
+          field.Name = "msgInfo";
+          field.Type = TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          this.MsgInfo.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        // Value types are gated only by __isset. Setting In_before_cash_gold to 0 sends a 0, while
+        // leaving it unset sends nothing. The receiver can tell those two cases apart only through
+        // field presence or the matching "_null" flag.
+        if (__isset.in_before_cash_gold) {
+          field.Name = "in_before_cash_gold";
+          field.Type = TType.I32;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_before_cash_gold);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_before_cash_ruby) {
+          field.Name = "in_before_cash_ruby";
+          field.Type = TType.I32;
+          field.ID = 3;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_before_cash_ruby);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_before_gold) {
+          field.Name = "in_before_gold";
+          field.Type = TType.I32;
+          field.ID = 4;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_before_gold);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_before_ruby) {
+          field.Name = "in_before_ruby";
+          field.Type = TType.I32;
+          field.ID = 5;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_before_ruby);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_id) {
+          field.Name = "in_character_id";
+          field.Type = TType.I64;
+          field.ID = 6;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI64(In_character_id);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_level) {
+          field.Name = "in_character_level";
+          field.Type = TType.I32;
+          field.ID = 7;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_character_level);
+          oprot.WriteFieldEnd();
+        }
+        // Strings need the null check as well. In_contry_code = null marks the field present, but
+        // nothing is written for it.
+        if (In_contry_code != null && __isset.in_contry_code) {
+          field.Name = "in_contry_code";
+          field.Type = TType.String;
+          field.ID = 8;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(In_contry_code);
+          oprot.WriteFieldEnd();
+        }
+        if (In_ip != null && __isset.in_ip) {
+          field.Name = "in_ip";
+          field.Type = TType.String;
+          field.ID = 9;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(In_ip);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_mail_id) {
+          field.Name = "in_mail_id";
+          field.Type = TType.I32;
+          field.ID = 10;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_mail_id);
+          oprot.WriteFieldEnd();
+        }
+        if (In_nickname != null && __isset.in_nickname) {
+          field.Name = "in_nickname";
+          field.Type = TType.String;
+          field.ID = 11;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(In_nickname);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_cash_gold) {
+          field.Name = "in_result_cash_gold";
+          field.Type = TType.I32;
+          field.ID = 12;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_result_cash_gold);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_cash_ruby) {
+          field.Name = "in_result_cash_ruby";
+          field.Type = TType.I32;
+          field.ID = 13;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_result_cash_ruby);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_gold) {
+          field.Name = "in_result_gold";
+          field.Type = TType.I32;
+          field.ID = 14;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_result_gold);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_ruby) {
+          field.Name = "in_result_ruby";
+          field.Type = TType.I32;
+          field.ID = 15;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_result_ruby);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_user_id) {
+          field.Name = "in_user_id";
+          field.Type = TType.I64;
+          field.ID = 16;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI64(In_user_id);
+          oprot.WriteFieldEnd();
+        }
+        // The flags are marked present by the constructor, so these blocks run on every instance
+        // built here unless __isset is cleared by hand.
+        if (__isset.in_before_cash_gold_null) {
+          field.Name = "in_before_cash_gold_null";
+          field.Type = TType.Bool;
+          field.ID = 17;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_before_cash_gold_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_before_cash_ruby_null) {
+          field.Name = "in_before_cash_ruby_null";
+          field.Type = TType.Bool;
+          field.ID = 18;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_before_cash_ruby_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_before_gold_null) {
+          field.Name = "in_before_gold_null";
+          field.Type = TType.Bool;
+          field.ID = 19;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_before_gold_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_before_ruby_null) {
+          field.Name = "in_before_ruby_null";
+          field.Type = TType.Bool;
+          field.ID = 20;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_before_ruby_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_id_null) {
+          field.Name = "in_character_id_null";
+          field.Type = TType.Bool;
+          field.ID = 21;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_character_id_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_level_null) {
+          field.Name = "in_character_level_null";
+          field.Type = TType.Bool;
+          field.ID = 22;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_character_level_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_contry_code_null) {
+          field.Name = "in_contry_code_null";
+          field.Type = TType.Bool;
+          field.ID = 23;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_contry_code_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_ip_null) {
+          field.Name = "in_ip_null";
+          field.Type = TType.Bool;
+          field.ID = 24;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_ip_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_mail_id_null) {
+          field.Name = "in_mail_id_null";
+          field.Type = TType.Bool;
+          field.ID = 25;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_mail_id_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_nickname_null) {
+          field.Name = "in_nickname_null";
+          field.Type = TType.Bool;
+          field.ID = 26;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_nickname_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_cash_gold_null) {
+          field.Name = "in_result_cash_gold_null";
+          field.Type = TType.Bool;
+          field.ID = 27;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_result_cash_gold_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_cash_ruby_null) {
+          field.Name = "in_result_cash_ruby_null";
+          field.Type = TType.Bool;
+          field.ID = 28;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_result_cash_ruby_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_gold_null) {
+          field.Name = "in_result_gold_null";
+          field.Type = TType.Bool;
+          field.ID = 29;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_result_gold_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_result_ruby_null) {
+          field.Name = "in_result_ruby_null";
+          field.Type = TType.Bool;
+          field.ID = 30;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_result_ruby_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_user_id_null) {
+          field.Name = "in_user_id_null";
+          field.Type = TType.Bool;
+          field.ID = 31;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_user_id_null);
+          oprot.WriteFieldEnd();
+        }
+        // The Stop field is what ends the reading loop on the receiving side. Leaving it out makes
+        // the reader run past this struct.
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+      finally
+      {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+
+    /// <summary>
+    /// Text form lists only the members Write would send, in the same order, separated by ", ". For
+    /// example, an instance with only In_user_id = 7 assigned prints
+    /// "req_logsp_facebook_responseticket_gamelog(MsgInfo: ..., In_user_id: 7,
+    /// In_before_cash_gold_null: False, ...)". The "_null" flags appear because the constructor
+    /// marks them present.
+    /// </summary>
+    public override string ToString() {
+      StringBuilder __sb = new StringBuilder("req_logsp_facebook_responseticket_gamelog(");
+      // Tracks whether a separator is needed. Only the first emitted member is printed without a
+      // leading ", ", whichever member that turns out to be.
+      bool __first = true;
+      if (MsgInfo != null && __isset.msgInfo) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("MsgInfo: ");
+        // The null branch is never taken, because the enclosing condition already requires MsgInfo
+        // to be non-null.
+        __sb.Append(MsgInfo== null ? "<null>" : MsgInfo.ToString());
+      }
+      if (__isset.in_before_cash_gold) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_cash_gold: ");
+        // StringBuilder.Append formats numbers with the current culture's rules. bool values print
+        // as "True" or "False".
+        __sb.Append(In_before_cash_gold);
+      }
+      if (__isset.in_before_cash_ruby) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_cash_ruby: ");
+        __sb.Append(In_before_cash_ruby);
+      }
+      if (__isset.in_before_gold) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_gold: ");
+        __sb.Append(In_before_gold);
+      }
+      if (__isset.in_before_ruby) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_ruby: ");
+        __sb.Append(In_before_ruby);
+      }
+      if (__isset.in_character_id) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_id: ");
+        __sb.Append(In_character_id);
+      }
+      if (__isset.in_character_level) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_level: ");
+        __sb.Append(In_character_level);
+      }
+      // A string that was set to null is omitted entirely, not printed as "<null>", which matches
+      // what Write sends.
+      if (In_contry_code != null && __isset.in_contry_code) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_contry_code: ");
+        __sb.Append(In_contry_code);
+      }
+      if (In_ip != null && __isset.in_ip) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_ip: ");
+        __sb.Append(In_ip);
+      }
+      if (__isset.in_mail_id) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_mail_id: ");
+        __sb.Append(In_mail_id);
+      }
+      if (In_nickname != null && __isset.in_nickname) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_nickname: ");
+        __sb.Append(In_nickname);
+      }
+      if (__isset.in_result_cash_gold) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_cash_gold: ");
+        __sb.Append(In_result_cash_gold);
+      }
+      if (__isset.in_result_cash_ruby) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_cash_ruby: ");
+        __sb.Append(In_result_cash_ruby);
+      }
+      if (__isset.in_result_gold) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_gold: ");
+        __sb.Append(In_result_gold);
+      }
+      if (__isset.in_result_ruby) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_ruby: ");
+        __sb.Append(In_result_ruby);
+      }
+      if (__isset.in_user_id) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_user_id: ");
+        __sb.Append(In_user_id);
+      }
+      if (__isset.in_before_cash_gold_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_cash_gold_null: ");
+        __sb.Append(In_before_cash_gold_null);
+      }
+      if (__isset.in_before_cash_ruby_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_cash_ruby_null: ");
+        __sb.Append(In_before_cash_ruby_null);
+      }
+      if (__isset.in_before_gold_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_gold_null: ");
+        __sb.Append(In_before_gold_null);
+      }
+      if (__isset.in_before_ruby_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_before_ruby_null: ");
+        __sb.Append(In_before_ruby_null);
+      }
+      if (__isset.in_character_id_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_id_null: ");
+        __sb.Append(In_character_id_null);
+      }
+      if (__isset.in_character_level_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_level_null: ");
+        __sb.Append(In_character_level_null);
+      }
+      if (__isset.in_contry_code_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_contry_code_null: ");
+        __sb.Append(In_contry_code_null);
+      }
+      if (__isset.in_ip_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_ip_null: ");
+        __sb.Append(In_ip_null);
+      }
+      if (__isset.in_mail_id_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_mail_id_null: ");
+        __sb.Append(In_mail_id_null);
+      }
+      if (__isset.in_nickname_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_nickname_null: ");
+        __sb.Append(In_nickname_null);
+      }
+      if (__isset.in_result_cash_gold_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_cash_gold_null: ");
+        __sb.Append(In_result_cash_gold_null);
+      }
+      if (__isset.in_result_cash_ruby_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_cash_ruby_null: ");
+        __sb.Append(In_result_cash_ruby_null);
+      }
+      if (__isset.in_result_gold_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_gold_null: ");
+        __sb.Append(In_result_gold_null);
+      }
+      if (__isset.in_result_ruby_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_result_ruby_null: ");
+        __sb.Append(In_result_ruby_null);
+      }
+      if (__isset.in_user_id_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_user_id_null: ");
+        __sb.Append(In_user_id_null);
+      }
+      // Always closes the parenthesis, so an instance with no members marked prints
+      // "req_logsp_facebook_responseticket_gamelog()".
+      __sb.Append(")");
+      return __sb.ToString();
+    }
+
+  }
+
+}

@@ -1,0 +1,358 @@
+using System;
+using System.Text;
+using Thrift;
+using Thrift.Collections;
+using Thrift.Protocol;
+using Thrift.Transport;
+
+namespace server_msg_db
+{
+	/// <summary>
+	/// Request for a guild ranked-match lookup with message id 28923. Each int input has a matching
+	/// *_null flag sent as its own bool field.
+	/// </summary>
+	[Serializable]
+	public class req_rank_match_guild_gameuser : TBase
+	{
+		private gen_define.MsgInfo _msgInfo;
+		private int _in_user_id;
+		private int _in_character_id;
+		private int _return_value;
+		private bool _in_user_id_null;
+		private bool _in_character_id_null;
+		private bool _return_value_null;
+
+		public gen_define.MsgInfo MsgInfo
+		{
+			get
+			{
+				return _msgInfo;
+			}
+			set
+			{
+				__isset.msgInfo = true;
+				this._msgInfo = value;
+			}
+		}
+
+		public int In_user_id
+		{
+			get
+			{
+				return _in_user_id;
+			}
+			set
+			{
+				__isset.in_user_id = true;
+				this._in_user_id = value;
+			}
+		}
+
+		public int In_character_id
+		{
+			get
+			{
+				return _in_character_id;
+			}
+			set
+			{
+				__isset.in_character_id = true;
+				this._in_character_id = value;
+			}
+		}
+
+		public int Return_value
+		{
+			get
+			{
+				return _return_value;
+			}
+			set
+			{
+				__isset.return_value = true;
+				this._return_value = value;
+			}
+		}
+
+		public bool In_user_id_null
+		{
+			get
+			{
+				return _in_user_id_null;
+			}
+			set
+			{
+				__isset.in_user_id_null = true;
+				this._in_user_id_null = value;
+			}
+		}
+
+		public bool In_character_id_null
+		{
+			get
+			{
+				return _in_character_id_null;
+			}
+			set
+			{
+				__isset.in_character_id_null = true;
+				this._in_character_id_null = value;
+			}
+		}
+
+		public bool Return_value_null
+		{
+			get
+			{
+				return _return_value_null;
+			}
+			set
+			{
+				__isset.return_value_null = true;
+				this._return_value_null = value;
+			}
+		}
+
+
+		public Isset __isset;
+		[Serializable]
+		public struct Isset {
+			public bool msgInfo;
+			public bool in_user_id;
+			public bool in_character_id;
+			public bool return_value;
+			public bool in_user_id_null;
+			public bool in_character_id_null;
+			public bool return_value_null;
+		}
+
+		/// <summary>
+		/// The *_null flags start as false with their isset bits on, so fields 5 to 7 are always
+		/// written. The ints have no isset bits until they are assigned.
+		/// </summary>
+		public req_rank_match_guild_gameuser() {
+			this._msgInfo = new gen_define.MsgInfo();
+			this._msgInfo.MsgId = 28923;
+			this.__isset.msgInfo = true;
+			// Setting through the property already sets the isset bit, so the next line repeats it
+			// without changing anything.
+			this.In_user_id_null = false;
+			this.__isset.in_user_id_null = true;
+			this.In_character_id_null = false;
+			this.__isset.in_character_id_null = true;
+			this.Return_value_null = false;
+			this.__isset.return_value_null = true;
+		}
+
+		public void Read (TProtocol iprot)
+		{
+			iprot.IncrementRecursionDepth();
+			try
+			{
+				TField field;
+				iprot.ReadStructBegin();
+				while (true)
+				{
+					field = iprot.ReadFieldBegin();
+					if (field.Type == TType.Stop) { 
+						break;
+					}
+					// Ids 2 to 4 carry the values and ids 5 to 7 carry their null flags. Each pair
+					// is read independently, and nothing ties a value to its flag.
+					switch (field.ID)
+					{
+						case 1:
+							if (field.Type == TType.Struct) {
+								MsgInfo = new gen_define.MsgInfo();
+								MsgInfo.Read(iprot);
+							} else { 
+								TProtocolUtil.Skip(iprot, field.Type);
+							}
+							break;
+						case 2:
+							if (field.Type == TType.I32) {
+								In_user_id = iprot.ReadI32();
+							} else { 
+								TProtocolUtil.Skip(iprot, field.Type);
+							}
+							break;
+						case 3:
+							if (field.Type == TType.I32) {
+								In_character_id = iprot.ReadI32();
+							} else { 
+								TProtocolUtil.Skip(iprot, field.Type);
+							}
+							break;
+						case 4:
+							if (field.Type == TType.I32) {
+								Return_value = iprot.ReadI32();
+							} else { 
+								TProtocolUtil.Skip(iprot, field.Type);
+							}
+							break;
+						case 5:
+							if (field.Type == TType.Bool) {
+								In_user_id_null = iprot.ReadBool();
+							} else { 
+								TProtocolUtil.Skip(iprot, field.Type);
+							}
+							break;
+						case 6:
+							if (field.Type == TType.Bool) {
+								In_character_id_null = iprot.ReadBool();
+							} else { 
+								TProtocolUtil.Skip(iprot, field.Type);
+							}
+							break;
+						case 7:
+							if (field.Type == TType.Bool) {
+								Return_value_null = iprot.ReadBool();
+							} else { 
+								TProtocolUtil.Skip(iprot, field.Type);
+							}
+							break;
+						default: 
+							TProtocolUtil.Skip(iprot, field.Type);
+							break;
+					}
+					iprot.ReadFieldEnd();
+				}
+				iprot.ReadStructEnd();
+			}
+			finally
+			{
+				iprot.DecrementRecursionDepth();
+			}
+		}
+
+		public void Write(TProtocol oprot) {
+			oprot.IncrementRecursionDepth();
+			try
+			{
+				TStruct struc = new TStruct("req_rank_match_guild_gameuser");
+				oprot.WriteStructBegin(struc);
+				TField field = new TField();
+				if (MsgInfo != null && __isset.msgInfo) {
+					field.Name = "msgInfo";
+					field.Type = TType.Struct;
+					field.ID = 1;
+					oprot.WriteFieldBegin(field);
+					MsgInfo.Write(oprot);
+					oprot.WriteFieldEnd();
+				}
+				// In_user_id is written only once it has been assigned. An instance built and sent
+				// untouched carries no user id, but it does carry In_user_id_null = false.
+				if (__isset.in_user_id) {
+					field.Name = "in_user_id";
+					field.Type = TType.I32;
+					field.ID = 2;
+					oprot.WriteFieldBegin(field);
+					oprot.WriteI32(In_user_id);
+					oprot.WriteFieldEnd();
+				}
+				if (__isset.in_character_id) {
+					field.Name = "in_character_id";
+					field.Type = TType.I32;
+					field.ID = 3;
+					oprot.WriteFieldBegin(field);
+					oprot.WriteI32(In_character_id);
+					oprot.WriteFieldEnd();
+				}
+				if (__isset.return_value) {
+					field.Name = "return_value";
+					field.Type = TType.I32;
+					field.ID = 4;
+					oprot.WriteFieldBegin(field);
+					oprot.WriteI32(Return_value);
+					oprot.WriteFieldEnd();
+				}
+				// This flag is written whether or not In_user_id was set, so the receiver may get
+				// a not-null marker with no value beside it.
+				if (__isset.in_user_id_null) {
+					field.Name = "in_user_id_null";
+					field.Type = TType.Bool;
+					field.ID = 5;
+					oprot.WriteFieldBegin(field);
+					oprot.WriteBool(In_user_id_null);
+					oprot.WriteFieldEnd();
+				}
+				if (__isset.in_character_id_null) {
+					field.Name = "in_character_id_null";
+					field.Type = TType.Bool;
+					field.ID = 6;
+					oprot.WriteFieldBegin(field);
+					oprot.WriteBool(In_character_id_null);
+					oprot.WriteFieldEnd();
+				}
+				if (__isset.return_value_null) {
+					field.Name = "return_value_null";
+					field.Type = TType.Bool;
+					field.ID = 7;
+					oprot.WriteFieldBegin(field);
+					oprot.WriteBool(Return_value_null);
+					oprot.WriteFieldEnd();
+				}
+				oprot.WriteFieldStop();
+				oprot.WriteStructEnd();
+			}
+			finally
+			{
+				oprot.DecrementRecursionDepth();
+			}
+		}
+
+		/// <summary>
+		/// Shows only the fields whose isset bit is on, comma-separated in field-id order.
+		/// </summary>
+		public override string ToString() {
+			StringBuilder __sb = new StringBuilder("req_rank_match_guild_gameuser(");
+			bool __first = true;
+			if (MsgInfo != null && __isset.msgInfo) {
+				if(!__first) { __sb.Append(", "); }
+				__first = false;
+				__sb.Append("MsgInfo: ");
+				__sb.Append(MsgInfo== null ? "<null>" : MsgInfo.ToString());
+			}
+			if (__isset.in_user_id) {
+				if(!__first) { __sb.Append(", "); }
+				__first = false;
+				__sb.Append("In_user_id: ");
+				__sb.Append(In_user_id);
+			}
+			if (__isset.in_character_id) {
+				if(!__first) { __sb.Append(", "); }
+				__first = false;
+				__sb.Append("In_character_id: ");
+				__sb.Append(In_character_id);
+			}
+			if (__isset.return_value) {
+				if(!__first) { __sb.Append(", "); }
+				__first = false;
+				__sb.Append("Return_value: ");
+				__sb.Append(Return_value);
+			}
+			if (__isset.in_user_id_null) {
+				if(!__first) { __sb.Append(", "); }
+				__first = false;
+				__sb.Append("In_user_id_null: ");
+				__sb.Append(In_user_id_null);
+			}
+			if (__isset.in_character_id_null) {
+				if(!__first) { __sb.Append(", "); }
+				__first = false;
+				__sb.Append("In_character_id_null: ");
+				__sb.Append(In_character_id_null);
+			}
+			if (__isset.return_value_null) {
+				if(!__first) { __sb.Append(", "); }
+				__first = false;
+				__sb.Append("Return_value_null: ");
+				__sb.Append(Return_value_null);
+			}
+			__sb.Append(")");
+			return __sb.ToString();
+		}
+
+	}
+
+}

@@ -1,0 +1,293 @@
+using System;
+using System.Text;
+using Thrift;
+using Thrift.Collections;
+using Thrift.Protocol;
+using Thrift.Transport;
+
+namespace server_msg_db
+{
+  /// <summary>
+  /// Request for one world-tour round log entry by In_id. It follows the same presence-flag rules
+  /// as the leaderboard request.
+  /// </summary>
+  [Serializable]
+  public class req_worldtour_round_log_geti_gameuser : TBase, TAbstractBase
+  {
+    private gen_define.MsgInfo _msgInfo;
+    private long _in_id;
+    private int _return_value;
+    /// <summary>
+    /// Sent as field 4 next to In_id (field 2), so the receiver can tell a null id from 0.
+    /// </summary>
+    private bool _in_id_null;
+    private bool _return_value_null;
+
+    public gen_define.MsgInfo MsgInfo
+    {
+      get
+      {
+        return _msgInfo;
+      }
+      set
+      {
+        __isset.msgInfo = true;
+        this._msgInfo = value;
+      }
+    }
+
+    /// <summary>
+    /// in_id
+    /// 
+    /// </summary>
+    public long In_id
+    {
+      get
+      {
+        return _in_id;
+      }
+      set
+      {
+        __isset.in_id = true;
+        this._in_id = value;
+      }
+    }
+
+    public int Return_value
+    {
+      get
+      {
+        return _return_value;
+      }
+      set
+      {
+        __isset.return_value = true;
+        this._return_value = value;
+      }
+    }
+    /// <summary>
+    /// in_id_null
+    /// 
+    /// </summary>
+    public bool In_id_null
+    {
+      get
+      {
+        return _in_id_null;
+      }
+      set
+      {
+        __isset.in_id_null = true;
+        this._in_id_null = value;
+      }
+    }
+
+    /// <summary>
+    /// return_value_null
+    /// 
+    /// </summary>
+    public bool Return_value_null
+    {
+      get
+      {
+        return _return_value_null;
+      }
+      set
+      {
+        __isset.return_value_null = true;
+        this._return_value_null = value;
+      }
+    }
+
+
+    public Isset __isset;
+    [Serializable]
+    public struct Isset {
+      public bool msgInfo;
+      public bool in_id;
+      public bool return_value;
+      public bool in_id_null;
+      public bool return_value_null;
+    }
+
+    /// <summary>
+    /// Message id 25927 identifies this request. In_id_null and Return_value_null start as false
+    /// and flagged, so they are always sent unless the flag is cleared.
+    /// </summary>
+    public req_worldtour_round_log_geti_gameuser() {
+      this._msgInfo = new gen_define.MsgInfo();
+      this._msgInfo.MsgId = 25927;
+      this.__isset.msgInfo = true;
+      this._in_id_null = false;
+      this.__isset.in_id_null = true;
+      this._return_value_null = false;
+      this.__isset.return_value_null = true;
+    }
+
+    public void Read (TProtocol iprot)
+    {
+      iprot.IncrementRecursionDepth();
+      try
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop) { 
+            break;
+          }
+          // Field ids 1 to 5 must match those used in Write. Unknown ids and ids with the wrong
+          // type are skipped without error.
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.Struct) {
+                MsgInfo = new gen_define.MsgInfo();
+                MsgInfo.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == TType.I64) {
+                In_id = iprot.ReadI64();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 3:
+              if (field.Type == TType.I32) {
+                Return_value = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 4:
+              if (field.Type == TType.Bool) {
+                In_id_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 5:
+              if (field.Type == TType.Bool) {
+                Return_value_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default:
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+      finally
+      {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    /// <summary>
+    /// Fields are written in id order, and only those whose __isset flag is true. An unset In_id is
+    /// omitted, so the receiver sees its default of 0 together with whatever In_id_null says.
+    /// </summary>
+    public void Write(TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try
+      {
+        TStruct struc = new TStruct("req_worldtour_round_log_geti_gameuser");
+        oprot.WriteStructBegin(struc);
+        TField field = new TField();
+        if (MsgInfo != null && __isset.msgInfo) {
+          field.Name = "msgInfo";
+          field.Type = TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          MsgInfo.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_id) {
+          field.Name = "in_id";
+          field.Type = TType.I64;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI64(In_id);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.return_value) {
+          field.Name = "return_value";
+          field.Type = TType.I32;
+          field.ID = 3;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(Return_value);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_id_null) {
+          field.Name = "in_id_null";
+          field.Type = TType.Bool;
+          field.ID = 4;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_id_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.return_value_null) {
+          field.Name = "return_value_null";
+          field.Type = TType.Bool;
+          field.ID = 5;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(Return_value_null);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+      finally
+      {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+
+    public override string ToString() {
+      StringBuilder __sb = new StringBuilder("req_worldtour_round_log_geti_gameuser(");
+      bool __first = true;
+      if (MsgInfo != null && __isset.msgInfo) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("MsgInfo: ");
+        __sb.Append(MsgInfo== null ? "<null>" : MsgInfo.ToString());
+      }
+      if (__isset.in_id) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_id: ");
+        __sb.Append(In_id);
+      }
+      if (__isset.return_value) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("Return_value: ");
+        __sb.Append(Return_value);
+      }
+      if (__isset.in_id_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_id_null: ");
+        __sb.Append(In_id_null);
+      }
+      if (__isset.return_value_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("Return_value_null: ");
+        __sb.Append(Return_value_null);
+      }
+      __sb.Append(")");
+      return __sb.ToString();
+    }
+
+  }
+
+}

@@ -1,0 +1,1033 @@
+namespace server_msg_db {
+  using System;
+  using System.Text;
+  using Thrift;
+  using Thrift.Collections;
+  using Thrift.Protocol;
+  using Thrift.Transport;
+
+	/// <summary>
+	/// gamehub发给数据库的日志
+	/// 
+	/// 流程：
+	/// gamehub发消息
+	/// 数据库返回消息
+	/// </summary>
+	#if !SILVERLIGHT
+	[Serializable]
+	#endif
+	public class req_logsp_worldtour_round_start_gamelog : TBase, Thrift.Protocol.TAbstractBase
+	{
+		public req_logsp_worldtour_round_start_gamelog() {
+      this._msgInfo = new gen_define.MsgInfo();
+this.MsgInfo.MsgId = 49149;
+this.__isset.msgInfo = true;
+      this._in_character_id_null = false;
+this.__isset.in_character_id_null = true;
+      this._in_character_level_null = false;
+this.__isset.in_character_level_null = true;
+      this._in_contry_code_null = false;
+this.__isset.in_contry_code_null = true;
+      this._in_ip_null = false;
+this.__isset.in_ip_null = true;
+      this._in_nickname_null = false;
+this.__isset.in_nickname_null = true;
+      this._in_round_id_null = false;
+this.__isset.in_round_id_null = true;
+      this._in_user_id_null = false;
+this.__isset.in_user_id_null = true;
+      this._in_worldtour_goldbooster_null = false;
+this.__isset.in_worldtour_goldbooster_null = true;
+      this._in_worldtour_goldbooster_count_null = false;
+this.__isset.in_worldtour_goldbooster_count_null = true;
+    }
+
+    private gen_define.MsgInfo _msgInfo;
+    /// <summary>
+    /// 消息协议头
+    /// </summary>
+    public gen_define.MsgInfo MsgInfo
+    {
+      get
+      {
+        return _msgInfo;
+      }
+      set
+      {
+        __isset.msgInfo = true;
+        this._msgInfo = value;
+      }
+    }
+
+    private long _in_character_id;
+    /// <summary>
+    /// 数据库字段：in_character_id
+    /// </summary>
+    public long In_character_id
+    {
+      get
+      {
+        return _in_character_id;
+      }
+      set
+      {
+        __isset.in_character_id = true;
+        this._in_character_id = value;
+      }
+    }
+
+    private int _in_character_level;
+    /// <summary>
+    /// 数据库字段：in_character_level
+    /// </summary>
+    public int In_character_level
+    {
+      get
+      {
+        return _in_character_level;
+      }
+      set
+      {
+        __isset.in_character_level = true;
+        this._in_character_level = value;
+      }
+    }
+
+    private string _in_contry_code;
+    /// <summary>
+    /// 数据库字段：in_contry_code
+    /// </summary>
+    public string In_contry_code
+    {
+      get
+      {
+        return _in_contry_code;
+      }
+      set
+      {
+        __isset.in_contry_code = true;
+        this._in_contry_code = value;
+      }
+    }
+
+    private string _in_ip;
+    /// <summary>
+    /// 数据库字段：in_ip
+    /// </summary>
+    public string In_ip
+    {
+      get
+      {
+        return _in_ip;
+      }
+      set
+      {
+        __isset.in_ip = true;
+        this._in_ip = value;
+      }
+    }
+
+    private string _in_nickname;
+    /// <summary>
+    /// 数据库字段：in_nickname
+    /// </summary>
+    public string In_nickname
+    {
+      get
+      {
+        return _in_nickname;
+      }
+      set
+      {
+        __isset.in_nickname = true;
+        this._in_nickname = value;
+      }
+    }
+
+    private int _in_round_id;
+    /// <summary>
+    /// 数据库字段：in_round_id
+    /// </summary>
+    public int In_round_id
+    {
+      get
+      {
+        return _in_round_id;
+      }
+      set
+      {
+        __isset.in_round_id = true;
+        this._in_round_id = value;
+      }
+    }
+
+    private long _in_user_id;
+    /// <summary>
+    /// 数据库字段：in_user_id
+    /// </summary>
+    public long In_user_id
+    {
+      get
+      {
+        return _in_user_id;
+      }
+      set
+      {
+        __isset.in_user_id = true;
+        this._in_user_id = value;
+      }
+    }
+
+    private string _in_worldtour_goldbooster;
+    /// <summary>
+    /// 数据库字段：in_worldtour_goldbooster
+    /// </summary>
+    public string In_worldtour_goldbooster
+    {
+      get
+      {
+        return _in_worldtour_goldbooster;
+      }
+      set
+      {
+        __isset.in_worldtour_goldbooster = true;
+        this._in_worldtour_goldbooster = value;
+      }
+    }
+
+    private int _in_worldtour_goldbooster_count;
+    /// <summary>
+    /// 数据库字段：in_worldtour_goldbooster_count
+    /// </summary>
+    public int In_worldtour_goldbooster_count
+    {
+      get
+      {
+        return _in_worldtour_goldbooster_count;
+      }
+      set
+      {
+        __isset.in_worldtour_goldbooster_count = true;
+        this._in_worldtour_goldbooster_count = value;
+      }
+    }
+
+    private bool _in_character_id_null;
+    /// <summary>
+    /// 数据库字段：in_character_id_null
+    /// </summary>
+    public bool In_character_id_null
+    {
+      get
+      {
+        return _in_character_id_null;
+      }
+      set
+      {
+        __isset.in_character_id_null = true;
+        this._in_character_id_null = value;
+      }
+    }
+
+    private bool _in_character_level_null;
+    /// <summary>
+    /// 数据库字段：in_character_level_null
+    /// </summary>
+    public bool In_character_level_null
+    {
+      get
+      {
+        return _in_character_level_null;
+      }
+      set
+      {
+        __isset.in_character_level_null = true;
+        this._in_character_level_null = value;
+      }
+    }
+
+    private bool _in_contry_code_null;
+    /// <summary>
+    /// 数据库字段：in_contry_code_null
+    /// </summary>
+    public bool In_contry_code_null
+    {
+      get
+      {
+        return _in_contry_code_null;
+      }
+      set
+      {
+        __isset.in_contry_code_null = true;
+        this._in_contry_code_null = value;
+      }
+    }
+
+    private bool _in_ip_null;
+    /// <summary>
+    /// 数据库字段：in_ip_null
+    /// </summary>
+    public bool In_ip_null
+    {
+      get
+      {
+        return _in_ip_null;
+      }
+      set
+      {
+        __isset.in_ip_null = true;
+        this._in_ip_null = value;
+      }
+    }
+
+    private bool _in_nickname_null;
+    /// <summary>
+    /// 数据库字段：in_nickname_null
+    /// </summary>
+    public bool In_nickname_null
+    {
+      get
+      {
+        return _in_nickname_null;
+      }
+      set
+      {
+        __isset.in_nickname_null = true;
+        this._in_nickname_null = value;
+      }
+    }
+
+    private bool _in_round_id_null;
+    /// <summary>
+    /// 数据库字段：in_round_id_null
+    /// </summary>
+    public bool In_round_id_null
+    {
+      get
+      {
+        return _in_round_id_null;
+      }
+      set
+      {
+        __isset.in_round_id_null = true;
+        this._in_round_id_null = value;
+      }
+    }
+
+    private bool _in_user_id_null;
+    /// <summary>
+    /// 数据库字段：in_user_id_null
+    /// </summary>
+    public bool In_user_id_null
+    {
+      get
+      {
+        return _in_user_id_null;
+      }
+      set
+      {
+        __isset.in_user_id_null = true;
+        this._in_user_id_null = value;
+      }
+    }
+
+    private bool _in_worldtour_goldbooster_null;
+    /// <summary>
+    /// 数据库字段：in_worldtour_goldbooster_null
+    /// </summary>
+    public bool In_worldtour_goldbooster_null
+    {
+      get
+      {
+        return _in_worldtour_goldbooster_null;
+      }
+      set
+      {
+        __isset.in_worldtour_goldbooster_null = true;
+        this._in_worldtour_goldbooster_null = value;
+      }
+    }
+
+    private bool _in_worldtour_goldbooster_count_null;
+    /// <summary>
+    /// 数据库字段：in_worldtour_goldbooster_count_null
+    /// </summary>
+    public bool In_worldtour_goldbooster_count_null
+    {
+      get
+      {
+        return _in_worldtour_goldbooster_count_null;
+      }
+      set
+      {
+        __isset.in_worldtour_goldbooster_count_null = true;
+        this._in_worldtour_goldbooster_count_null = value;
+      }
+    }
+
+
+    public Isset __isset;
+    #if !SILVERLIGHT
+    [Serializable]
+    #endif
+    public struct Isset {
+      public bool msgInfo;
+      public bool in_character_id;
+      public bool in_character_level;
+      public bool in_contry_code;
+      public bool in_ip;
+      public bool in_nickname;
+      public bool in_round_id;
+      public bool in_user_id;
+      public bool in_worldtour_goldbooster;
+      public bool in_worldtour_goldbooster_count;
+      public bool in_character_id_null;
+      public bool in_character_level_null;
+      public bool in_contry_code_null;
+      public bool in_ip_null;
+      public bool in_nickname_null;
+      public bool in_round_id_null;
+      public bool in_user_id_null;
+      public bool in_worldtour_goldbooster_null;
+      public bool in_worldtour_goldbooster_count_null;
+    }
+
+    public void Read (Thrift.Protocol.TProtocol iprot)
+    {
+      iprot.IncrementRecursionDepth();
+      try
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop) { 
+            break;
+          }
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.Struct) {
+                this.MsgInfo = new gen_define.MsgInfo();
+                this.MsgInfo.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == TType.I64) {
+                this.In_character_id = iprot.ReadI64();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 3:
+              if (field.Type == TType.I32) {
+                this.In_character_level = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 4:
+              if (field.Type == TType.String) {
+                this.In_contry_code = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 5:
+              if (field.Type == TType.String) {
+                this.In_ip = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 6:
+              if (field.Type == TType.String) {
+                this.In_nickname = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 7:
+              if (field.Type == TType.I32) {
+                this.In_round_id = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 8:
+              if (field.Type == TType.I64) {
+                this.In_user_id = iprot.ReadI64();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 9:
+              if (field.Type == TType.String) {
+                this.In_worldtour_goldbooster = iprot.ReadString();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 10:
+              if (field.Type == TType.I32) {
+                this.In_worldtour_goldbooster_count = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 11:
+              if (field.Type == TType.Bool) {
+                this.In_character_id_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 12:
+              if (field.Type == TType.Bool) {
+                this.In_character_level_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 13:
+              if (field.Type == TType.Bool) {
+                this.In_contry_code_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 14:
+              if (field.Type == TType.Bool) {
+                this.In_ip_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 15:
+              if (field.Type == TType.Bool) {
+                this.In_nickname_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 16:
+              if (field.Type == TType.Bool) {
+                this.In_round_id_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 17:
+              if (field.Type == TType.Bool) {
+                this.In_user_id_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 18:
+              if (field.Type == TType.Bool) {
+                this.In_worldtour_goldbooster_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 19:
+              if (field.Type == TType.Bool) {
+                this.In_worldtour_goldbooster_count_null = iprot.ReadBool();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default: 
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+      finally
+      {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try
+      {
+        TStruct struc = new TStruct("req_logsp_worldtour_round_start_gamelog");
+        oprot.WriteStructBegin(struc);
+        TField field = new TField();
+        if (this.MsgInfo != null && __isset.msgInfo) {
+          field.Name = "msgInfo";
+          field.Type = TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          this.MsgInfo.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_id) {
+          field.Name = "in_character_id";
+          field.Type = TType.I64;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI64(In_character_id);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_level) {
+          field.Name = "in_character_level";
+          field.Type = TType.I32;
+          field.ID = 3;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_character_level);
+          oprot.WriteFieldEnd();
+        }
+        if (this.In_contry_code != null && __isset.in_contry_code) {
+          field.Name = "in_contry_code";
+          field.Type = TType.String;
+          field.ID = 4;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(In_contry_code);
+          oprot.WriteFieldEnd();
+        }
+        if (this.In_ip != null && __isset.in_ip) {
+          field.Name = "in_ip";
+          field.Type = TType.String;
+          field.ID = 5;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(In_ip);
+          oprot.WriteFieldEnd();
+        }
+        if (this.In_nickname != null && __isset.in_nickname) {
+          field.Name = "in_nickname";
+          field.Type = TType.String;
+          field.ID = 6;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(In_nickname);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_round_id) {
+          field.Name = "in_round_id";
+          field.Type = TType.I32;
+          field.ID = 7;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_round_id);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_user_id) {
+          field.Name = "in_user_id";
+          field.Type = TType.I64;
+          field.ID = 8;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI64(In_user_id);
+          oprot.WriteFieldEnd();
+        }
+        if (this.In_worldtour_goldbooster != null && __isset.in_worldtour_goldbooster) {
+          field.Name = "in_worldtour_goldbooster";
+          field.Type = TType.String;
+          field.ID = 9;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteString(In_worldtour_goldbooster);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_worldtour_goldbooster_count) {
+          field.Name = "in_worldtour_goldbooster_count";
+          field.Type = TType.I32;
+          field.ID = 10;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(In_worldtour_goldbooster_count);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_id_null) {
+          field.Name = "in_character_id_null";
+          field.Type = TType.Bool;
+          field.ID = 11;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_character_id_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_character_level_null) {
+          field.Name = "in_character_level_null";
+          field.Type = TType.Bool;
+          field.ID = 12;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_character_level_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_contry_code_null) {
+          field.Name = "in_contry_code_null";
+          field.Type = TType.Bool;
+          field.ID = 13;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_contry_code_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_ip_null) {
+          field.Name = "in_ip_null";
+          field.Type = TType.Bool;
+          field.ID = 14;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_ip_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_nickname_null) {
+          field.Name = "in_nickname_null";
+          field.Type = TType.Bool;
+          field.ID = 15;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_nickname_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_round_id_null) {
+          field.Name = "in_round_id_null";
+          field.Type = TType.Bool;
+          field.ID = 16;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_round_id_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_user_id_null) {
+          field.Name = "in_user_id_null";
+          field.Type = TType.Bool;
+          field.ID = 17;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_user_id_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_worldtour_goldbooster_null) {
+          field.Name = "in_worldtour_goldbooster_null";
+          field.Type = TType.Bool;
+          field.ID = 18;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_worldtour_goldbooster_null);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.in_worldtour_goldbooster_count_null) {
+          field.Name = "in_worldtour_goldbooster_count_null";
+          field.Type = TType.Bool;
+          field.ID = 19;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteBool(In_worldtour_goldbooster_count_null);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+      finally
+      {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+
+    public override string ToString() {
+      StringBuilder __sb = new StringBuilder("req_logsp_worldtour_round_start_gamelog(");
+      bool __first = true;
+      if (MsgInfo != null && __isset.msgInfo) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("MsgInfo: ");
+        __sb.Append(MsgInfo== null ? "<null>" : MsgInfo.ToString());
+      }
+      if (__isset.in_character_id) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_id: ");
+        __sb.Append(In_character_id);
+      }
+      if (__isset.in_character_level) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_level: ");
+        __sb.Append(In_character_level);
+      }
+      if (In_contry_code != null && __isset.in_contry_code) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_contry_code: ");
+        __sb.Append(In_contry_code);
+      }
+      if (In_ip != null && __isset.in_ip) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_ip: ");
+        __sb.Append(In_ip);
+      }
+      if (In_nickname != null && __isset.in_nickname) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_nickname: ");
+        __sb.Append(In_nickname);
+      }
+      if (__isset.in_round_id) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_round_id: ");
+        __sb.Append(In_round_id);
+      }
+      if (__isset.in_user_id) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_user_id: ");
+        __sb.Append(In_user_id);
+      }
+      if (In_worldtour_goldbooster != null && __isset.in_worldtour_goldbooster) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_worldtour_goldbooster: ");
+        __sb.Append(In_worldtour_goldbooster);
+      }
+      if (__isset.in_worldtour_goldbooster_count) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_worldtour_goldbooster_count: ");
+        __sb.Append(In_worldtour_goldbooster_count);
+      }
+      if (__isset.in_character_id_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_id_null: ");
+        __sb.Append(In_character_id_null);
+      }
+      if (__isset.in_character_level_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_character_level_null: ");
+        __sb.Append(In_character_level_null);
+      }
+      if (__isset.in_contry_code_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_contry_code_null: ");
+        __sb.Append(In_contry_code_null);
+      }
+      if (__isset.in_ip_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_ip_null: ");
+        __sb.Append(In_ip_null);
+      }
+      if (__isset.in_nickname_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_nickname_null: ");
+        __sb.Append(In_nickname_null);
+      }
+      if (__isset.in_round_id_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_round_id_null: ");
+        __sb.Append(In_round_id_null);
+      }
+      if (__isset.in_user_id_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_user_id_null: ");
+        __sb.Append(In_user_id_null);
+      }
+      if (__isset.in_worldtour_goldbooster_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_worldtour_goldbooster_null: ");
+        __sb.Append(In_worldtour_goldbooster_null);
+      }
+      if (__isset.in_worldtour_goldbooster_count_null) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("In_worldtour_goldbooster_count_null: ");
+        __sb.Append(In_worldtour_goldbooster_count_null);
+      }
+      __sb.Append(")");
+      return __sb.ToString();
+    }
+
+  }
+
+
+	#if !SILVERLIGHT
+	[Serializable]
+	#endif
+	public class ack_logsp_worldtour_round_start_gamelog : TBase, Thrift.Protocol.TAbstractBase
+	{
+		public ack_logsp_worldtour_round_start_gamelog() {
+      this._msgInfo = new gen_define.MsgInfo();
+this.MsgInfo.MsgId = 49150;
+this.__isset.msgInfo = true;
+    }
+
+    private gen_define.MsgInfo _msgInfo;
+    public gen_define.MsgInfo MsgInfo
+    {
+      get
+      {
+        return _msgInfo;
+      }
+      set
+      {
+        __isset.msgInfo = true;
+        this._msgInfo = value;
+      }
+    }
+
+    private req_logsp_worldtour_round_start_gamelog _reqMsg;
+    public req_logsp_worldtour_round_start_gamelog ReqMsg
+    {
+      get
+      {
+        return _reqMsg;
+      }
+      set
+      {
+        __isset.reqMsg = true;
+        this._reqMsg = value;
+      }
+    }
+
+    private int _sqlReturnValue;
+    public int SqlReturnValue
+    {
+      get
+      {
+        return _sqlReturnValue;
+      }
+      set
+      {
+        __isset.sqlReturnValue = true;
+        this._sqlReturnValue = value;
+      }
+    }
+
+
+    public Isset __isset;
+    #if !SILVERLIGHT
+    [Serializable]
+    #endif
+    public struct Isset {
+      public bool msgInfo;
+      public bool reqMsg;
+      public bool sqlReturnValue;
+    }
+
+    public void Read (Thrift.Protocol.TProtocol iprot)
+    {
+      iprot.IncrementRecursionDepth();
+      try
+      {
+        TField field;
+        iprot.ReadStructBegin();
+        while (true)
+        {
+          field = iprot.ReadFieldBegin();
+          if (field.Type == TType.Stop) { 
+            break;
+          }
+          switch (field.ID)
+          {
+            case 1:
+              if (field.Type == TType.Struct) {
+                this.MsgInfo = new gen_define.MsgInfo();
+                this.MsgInfo.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 2:
+              if (field.Type == TType.Struct) {
+                this.ReqMsg = new req_logsp_worldtour_round_start_gamelog();
+                this.ReqMsg.Read(iprot);
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            case 3:
+              if (field.Type == TType.I32) {
+                this.SqlReturnValue = iprot.ReadI32();
+              } else { 
+                TProtocolUtil.Skip(iprot, field.Type);
+              }
+              break;
+            default: 
+              TProtocolUtil.Skip(iprot, field.Type);
+              break;
+          }
+          iprot.ReadFieldEnd();
+        }
+        iprot.ReadStructEnd();
+      }
+      finally
+      {
+        iprot.DecrementRecursionDepth();
+      }
+    }
+
+    public void Write(Thrift.Protocol.TProtocol oprot) {
+      oprot.IncrementRecursionDepth();
+      try
+      {
+        TStruct struc = new TStruct("ack_logsp_worldtour_round_start_gamelog");
+        oprot.WriteStructBegin(struc);
+        TField field = new TField();
+        if (this.MsgInfo != null && __isset.msgInfo) {
+          field.Name = "msgInfo";
+          field.Type = TType.Struct;
+          field.ID = 1;
+          oprot.WriteFieldBegin(field);
+          this.MsgInfo.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (this.ReqMsg != null && __isset.reqMsg) {
+          field.Name = "reqMsg";
+          field.Type = TType.Struct;
+          field.ID = 2;
+          oprot.WriteFieldBegin(field);
+          this.ReqMsg.Write(oprot);
+          oprot.WriteFieldEnd();
+        }
+        if (__isset.sqlReturnValue) {
+          field.Name = "sqlReturnValue";
+          field.Type = TType.I32;
+          field.ID = 3;
+          oprot.WriteFieldBegin(field);
+          oprot.WriteI32(SqlReturnValue);
+          oprot.WriteFieldEnd();
+        }
+        oprot.WriteFieldStop();
+        oprot.WriteStructEnd();
+      }
+      finally
+      {
+        oprot.DecrementRecursionDepth();
+      }
+    }
+
+    public override string ToString() {
+      StringBuilder __sb = new StringBuilder("ack_logsp_worldtour_round_start_gamelog(");
+      bool __first = true;
+      if (MsgInfo != null && __isset.msgInfo) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("MsgInfo: ");
+        __sb.Append(MsgInfo== null ? "<null>" : MsgInfo.ToString());
+      }
+      if (ReqMsg != null && __isset.reqMsg) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("ReqMsg: ");
+        __sb.Append(ReqMsg== null ? "<null>" : ReqMsg.ToString());
+      }
+      if (__isset.sqlReturnValue) {
+        if(!__first) { __sb.Append(", "); }
+        __first = false;
+        __sb.Append("SqlReturnValue: ");
+        __sb.Append(SqlReturnValue);
+      }
+      __sb.Append(")");
+      return __sb.ToString();
+    }
+
+  }
+
+}
