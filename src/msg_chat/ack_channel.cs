@@ -86,8 +86,8 @@ namespace msg_chat
     public ack_channel()
     {
         this._msgInfo = new gen_define.MsgInfo();
-        // The id comes from msg_chat_e.ack_channel. The summary gives it as 4002.
-        _msgInfo.MsgId = (long) msg_define.msg_chat_e.ack_channel;
+        // The id comes from id_e.chat_ack_channel. The summary gives it as 4002.
+        _msgInfo.MsgId = (long) msg_id.id_e.chat_ack_channel;
         this.__isset.msgInfo = true;
 
     }

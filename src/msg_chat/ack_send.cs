@@ -52,9 +52,9 @@ namespace msg_chat
     public ack_send()
     {
         this._msgInfo = new gen_define.MsgInfo();
-        // The constructor presets the id from msg_chat_e.ack_send and marks it present. Because of
+        // The constructor presets the id from id_e.chat_ack_send and marks it present. Because of
         // this, even a reply with no error writes field 1.
-        _msgInfo.MsgId = (long) msg_define.msg_chat_e.ack_send;
+        _msgInfo.MsgId = (long) msg_id.id_e.chat_ack_send;
         this.__isset.msgInfo = true;
 
     }

@@ -71,8 +71,8 @@ namespace msg_chat
     public req_channel()
     {
         this._msgInfo = new gen_define.MsgInfo();
-        // The id comes from msg_chat_e.req_channel. The summary gives it as 4001.
-        _msgInfo.MsgId = (long) msg_define.msg_chat_e.req_channel;
+        // The id comes from id_e.chat_req_channel. The summary gives it as 4001.
+        _msgInfo.MsgId = (long) msg_id.id_e.chat_req_channel;
         this.__isset.msgInfo = true;
 
     }

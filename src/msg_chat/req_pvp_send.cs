@@ -71,8 +71,8 @@ namespace msg_chat
     public req_pvp_send()
     {
         this._msgInfo = new gen_define.MsgInfo();
-        // The id comes from msg_chat_e.req_pvp_send. The summary gives it as 4005.
-        _msgInfo.MsgId = (long) msg_define.msg_chat_e.req_pvp_send;
+        // The id comes from id_e.chat_req_pvp_send. The summary gives it as 4005.
+        _msgInfo.MsgId = (long) msg_id.id_e.chat_req_pvp_send;
         this.__isset.msgInfo = true;
 
     }

@@ -67,8 +67,8 @@ namespace msg_chat
     public req_send()
     {
         this._msgInfo = new gen_define.MsgInfo();
-        // The id comes from msg_chat_e.req_send, widened to long. The summary gives it as 4003.
-        _msgInfo.MsgId = (long) msg_define.msg_chat_e.req_send;
+        // The id comes from id_e.chat_req_send, widened to long. The summary gives it as 4003.
+        _msgInfo.MsgId = (long) msg_id.id_e.chat_req_send;
         this.__isset.msgInfo = true;
 
     }

@@ -89,7 +89,7 @@ namespace msg_contest
     {
         this._msgInfo = new gen_define.MsgInfo();
         // This literal must stay equal to the MsgID 1138 in the summary. The chat messages take
-        // theirs from msg_chat_e instead.
+        // theirs from msg_id.id_e instead.
         _msgInfo.MsgId = 1138;
         this.__isset.msgInfo = true;
 
