@@ -142,7 +142,7 @@ namespace server_msg_db
 		/// </summary>
 		public ack_scorecard_get_partner_scorecard_gameuser() {
 			this._msgInfo = new gen_define.MsgInfo();
-			this._msgInfo.MsgId = gen_define.MsgId.EN_MSG_ID_ACK_SCORECARD_GET_PARTNER_SCORECARD_GAMEUSER;
+			this._msgInfo.MsgId = (long)server_msg_id.id_e.db_ack_scorecard_get_partner_scorecard_gameuser;
 			this.__isset.msgInfo = true;
 		}
 

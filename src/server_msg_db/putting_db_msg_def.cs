@@ -127,7 +127,7 @@ namespace server_msg_db
         public ack_putting_get_summary_gameuser()
         {
             _msgInfo = new MsgInfo();
-            _msgInfo.MsgId = MsgId.ack_putting_get_summary_gameuser;
+            _msgInfo.MsgId = (long)server_msg_id.id_e.db_ack_putting_get_summary_gameuser;
             __isset.msgInfo = true;
         }
 
@@ -556,7 +556,7 @@ namespace server_msg_db
         public req_putting_get_top_ranker_gameuser()
         {
             _msgInfo = new MsgInfo();
-            _msgInfo.MsgId = MsgId.req_putting_get_top_ranker_gameuser;
+            _msgInfo.MsgId = (long)server_msg_id.id_e.db_req_putting_get_top_ranker_gameuser;
             __isset.msgInfo = true;
 
             // Both _null flags start false and are marked set, so a new request always writes
@@ -860,7 +860,7 @@ namespace server_msg_db
         public ack_putting_get_top_ranker_gameuser()
         {
             _msgInfo = new MsgInfo();
-            _msgInfo.MsgId = MsgId.ack_putting_get_top_ranker_gameuser;
+            _msgInfo.MsgId = (long)server_msg_id.id_e.db_ack_putting_get_top_ranker_gameuser;
             __isset.msgInfo = true;
         }
 

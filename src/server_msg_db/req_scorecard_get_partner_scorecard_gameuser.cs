@@ -218,7 +218,7 @@ namespace server_msg_db
 			this._msgInfo = new gen_define.MsgInfo();
 			// Stamps the message id so a fresh instance already identifies itself as this request
 			// without further setup.
-			this._msgInfo.MsgId = gen_define.MsgId.EN_MSG_ID_REQ_SCORECARD_GET_PARTNER_SCORECARD_GAMEUSER;
+			this._msgInfo.MsgId = (long)server_msg_id.id_e.db_req_scorecard_get_partner_scorecard_gameuser;
 			this.__isset.msgInfo = true;
 			this._in_worldtour_round_id_null = false;
 			this.__isset.in_worldtour_round_id_null = true;

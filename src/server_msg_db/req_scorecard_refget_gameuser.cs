@@ -170,7 +170,7 @@ namespace server_msg_db
 		/// </summary>
 		public req_scorecard_refget_gameuser() {
 			this._msgInfo = new gen_define.MsgInfo();
-			this._msgInfo.MsgId = gen_define.MsgId.EN_MSG_ID_REQ_SCORECARD_REFGET_GAMEUSER;
+			this._msgInfo.MsgId = (long)server_msg_id.id_e.db_req_scorecard_refget_gameuser;
 			this.__isset.msgInfo = true;
 			this._in_ref_id_null = false;
 			this.__isset.in_ref_id_null = true;
