@@ -92,7 +92,7 @@ namespace server_msg_db {
     /// MsgId 28036 is one above the request's 28035.
     /// </summary>
     public ack_academy_scorecards_with_shots_get_gameuser() {
-      this._msgInfo = new server_msg_db.gen_define.MsgInfo();
+      this._msgInfo = new gen_define.MsgInfo();
       this._msgInfo.MsgId = 28036;
       this.__isset.msgInfo = true;
     }
@@ -120,7 +120,7 @@ namespace server_msg_db {
           {
             case 1:
               if (field.Type == Thrift.Protocol.TType.Struct) {
-                MsgInfo = new server_msg_db.gen_define.MsgInfo();
+                MsgInfo = new gen_define.MsgInfo();
                 MsgInfo.Read(iprot);
               } else { 
                 Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);

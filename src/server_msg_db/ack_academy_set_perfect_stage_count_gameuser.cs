@@ -67,7 +67,7 @@ namespace server_msg_db {
     /// MsgId 25716 is one above the request's 25715.
     /// </summary>
     public ack_academy_set_perfect_stage_count_gameuser() {
-      this._msgInfo = new server_msg_db.gen_define.MsgInfo();
+      this._msgInfo = new gen_define.MsgInfo();
       this._msgInfo.MsgId = 25716;
       this.__isset.msgInfo = true;
     }
@@ -94,7 +94,7 @@ namespace server_msg_db {
           {
             case 1:
               if (field.Type == Thrift.Protocol.TType.Struct) {
-                MsgInfo = new server_msg_db.gen_define.MsgInfo();
+                MsgInfo = new gen_define.MsgInfo();
                 MsgInfo.Read(iprot);
               } else { 
                 Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);

@@ -85,7 +85,7 @@ namespace server_msg_db {
     /// being set.
     /// </summary>
     public req_academy_scorecards_with_shots_get_gameuser() {
-      this._msgInfo = new server_msg_db.gen_define.MsgInfo();
+      this._msgInfo = new gen_define.MsgInfo();
       this._msgInfo.MsgId = 28035;
       this.__isset.msgInfo = true;
       this._in_ref_id_null = false;
@@ -120,7 +120,7 @@ namespace server_msg_db {
               if (field.Type == Thrift.Protocol.TType.Struct) {
                 // A fresh MsgInfo replaces the constructor's. If field 1 is absent, MsgId stays
                 // 28035.
-                MsgInfo = new server_msg_db.gen_define.MsgInfo();
+                MsgInfo = new gen_define.MsgInfo();
                 MsgInfo.Read(iprot);
               } else { 
                 Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);

@@ -84,7 +84,7 @@ namespace server_msg_db {
     /// out on every Write. In_character_id is sent only after it is set.
     /// </summary>
     public req_academy_set_perfect_stage_count_gameuser() {
-      this._msgInfo = new server_msg_db.gen_define.MsgInfo();
+      this._msgInfo = new gen_define.MsgInfo();
       this._msgInfo.MsgId = 25715;
       this.__isset.msgInfo = true;
       this._in_character_id_null = false;
@@ -117,7 +117,7 @@ namespace server_msg_db {
               if (field.Type == Thrift.Protocol.TType.Struct) {
                 // This replaces the constructor's MsgInfo. Without field 1 on the wire, MsgId
                 // remains 25715.
-                MsgInfo = new server_msg_db.gen_define.MsgInfo();
+                MsgInfo = new gen_define.MsgInfo();
                 MsgInfo.Read(iprot);
               } else { 
                 Thrift.Protocol.TProtocolUtil.Skip(iprot, field.Type);
