@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
-using Protocol;
 using Thrift;
 using Thrift.Collections;
 using Thrift.Protocol;
@@ -11,9 +10,6 @@ using Thrift.Transport;
 
 using gen_define;
 using shot_type;
-using Server.Protocol.TcpClient;
-using Server.Protocol;
-using Protocol.MsgDefine;
 
 namespace server_msg_db
 {

@@ -5,7 +5,6 @@ using Thrift.Collections;
 using Thrift.Protocol;
 using Thrift.Transport;
 using msg_db = server_msg_db;
-using csProj.proto;
 
 namespace server_msg_db
 {

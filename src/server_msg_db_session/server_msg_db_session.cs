@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using Thrift;
 using Thrift.Protocol;
 using gen_define;
-using util_type;
-using db_session_type;
 
 namespace server_msg_db_session
 {
