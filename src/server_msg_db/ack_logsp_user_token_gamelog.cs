@@ -72,8 +72,7 @@ namespace server_msg_db
 		
 		public ack_logsp_user_token_gamelog() {
 			this.MsgInfo = new gen_define.MsgInfo();
-			// 49142 wraps to 49142 - 65536 = -16394 as a short.
-			this.MsgInfo.MsgId = unchecked((short)49142);
+			this.MsgInfo.MsgId = 49142;
 			// Only MsgInfo is set here. ReqMsg and SqlReturnValue are left out of Write until they
 			// are assigned.
 			this.__isset.msgInfo = true;
@@ -104,7 +103,7 @@ namespace server_msg_db
 							break;
 						case 2:
 							if (field.Type == TType.Struct) {
-								// The nested request's constructor first sets MsgId -16395 and
+								// The nested request's constructor first sets MsgId 49141 and
 								// false null flags. Its Read then overwrites only the fields
 								// present in the input.
 								this.ReqMsg = new req_logsp_user_token_gamelog();

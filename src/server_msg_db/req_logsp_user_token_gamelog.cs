@@ -264,9 +264,7 @@ namespace server_msg_db
 		
 		public req_logsp_user_token_gamelog() {
 			this.MsgInfo = new gen_define.MsgInfo();
-			// 49141 does not fit in a short, so unchecked wraps it to 49141 - 65536 = -16395. That
-			// is the value written and the one a reader must compare against.
-			this.MsgInfo.MsgId = unchecked((short)49141);
+			this.MsgInfo.MsgId = 49141;
 			this.__isset.msgInfo = true;
 			// The seven null flags start false and count as set. A fresh request therefore writes
 			// fields 9 to 15 as false unless their __isset flags are cleared.
@@ -298,7 +296,7 @@ namespace server_msg_db
 				while (true)
 				{
 					// Read does not reset the object first, so fields missing from the input keep
-					// their current values. A new instance keeps MsgId -16395 and false null
+					// their current values. A new instance keeps MsgId 49141 and false null
 					// flags, and a reused instance keeps values from the previous message.
 					field = iprot.ReadFieldBegin();
 					if (field.Type == TType.Stop) { 

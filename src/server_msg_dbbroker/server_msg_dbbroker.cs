@@ -2,8 +2,8 @@ using System;
 
 namespace server_msg_dbbroker{
 /// <summary>
-/// Request with no payload besides the message header. The constructor tags it with id 20001, and
-/// the reply type below carries 20002.
+/// Request with no payload besides the message header. The constructor tags it with id 20003, and
+/// the reply type below carries 20004.
 /// </summary>
 [Serializable]
 public class db_req_index_index : Thrift.Protocol.TBase
@@ -46,7 +46,7 @@ public class db_req_index_index : Thrift.Protocol.TBase
     /// </summary>
     public db_req_index_index() {
       this._msgInfo = new gen_define.MsgInfo();
-      this._msgInfo.MsgId = 20001;
+      this._msgInfo.MsgId = 20003;
       this.__isset.msgInfo = true;
     }
 
@@ -210,11 +210,11 @@ public class db_ack_index_index : Thrift.Protocol.TBase
     }
 
     /// <summary>
-    /// Tagged 20002, one above its request's 20001, as in the season pair (20009 and 20010).
+    /// Tagged 20004, one above its request's 20003, as in the season pair (20009 and 20010).
     /// </summary>
     public db_ack_index_index() {
       this._msgInfo = new gen_define.MsgInfo();
-      this._msgInfo.MsgId = 20002;
+      this._msgInfo.MsgId = 20004;
       this.__isset.msgInfo = true;
     }
 
