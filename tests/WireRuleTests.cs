@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Thrift.Protocol;
 using Xunit;
 using server_msg_db;
@@ -8,9 +9,20 @@ public class WireRuleTests
   static void Field(TProtocol p, short id, TType type) => p.WriteFieldBegin(new TField("f", type, id));
 
   [Fact]
-  public void ConstructorStampsIdAndReceivedMsgInfoReplacesIt()
+  public void EveryConstructorStampsTheIdOfItsNameAndReceivedMsgInfoReplacesIt()
   {
-    Assert.Equal((long)server_msg_id.id_e.db_req_guild_leave_gameuser, new req_guild_leave_gameuser().MsgInfo.MsgId);
+    Type[] tables = { typeof(server_msg_id.id_e), typeof(msg_id.id_e), typeof(msg_id_gen.id_e) };
+    Type[] messages = typeof(gen_define.MsgInfo).Assembly.GetTypes()
+      .Where(t => t.GetProperty("MsgInfo")?.PropertyType == typeof(gen_define.MsgInfo) && t.GetConstructor(Type.EmptyTypes) != null).ToArray();
+    Assert.True(messages.Length > 500);
+    foreach (Type t in messages)
+    {
+      // msg_academy.req_start is academy_req_start; server_msg_db.req_x is db_req_x.
+      string name = t.Namespace.StartsWith("msg_") ? t.Namespace.Substring(4) + "_" + t.Name : t.Name.StartsWith("db_") ? t.Name : "db_" + t.Name;
+      Type table = tables.First(e => Enum.IsDefined(e, name));
+      long stamped = ((gen_define.MsgInfo)t.GetProperty("MsgInfo").GetValue(Activator.CreateInstance(t))).MsgId;
+      Assert.True(Convert.ToInt64(Enum.Parse(table, name)) == stamped, t.FullName + " stamps " + stamped);
+    }
 
     req_guild_leave_gameuser sent = new req_guild_leave_gameuser();
     sent.MsgInfo = new gen_define.MsgInfo { MsgId = 777 };
