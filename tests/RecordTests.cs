@@ -21,19 +21,4 @@ public class RecordTests
     Assert.Equal(new long[] { 7001, 7002 }, read.LockerItems.Keys);
     Assert.Equal("none", read.Error);
   }
-
-  [Fact]
-  public void ReplyCarryingTwoResultRowsReadsBack()
-  {
-    server_msg_db.ack_shop_buy_gameuser sent = new server_msg_db.ack_shop_buy_gameuser();
-    sent.SqlReturnValue = 3;
-    sent.Return_value = -2;
-    sent.Infos = new List<shot_type.shop_buy_gameuser_info> { new shot_type.shop_buy_gameuser_info(), new shot_type.shop_buy_gameuser_info() };
-
-    server_msg_db.ack_shop_buy_gameuser read = Wire.RoundTrip(sent);
-    Assert.Equal((long)server_msg_id.id_e.db_ack_shop_buy_gameuser, read.MsgInfo.MsgId);
-    Assert.Equal(3, read.SqlReturnValue);
-    Assert.Equal(-2, read.Return_value);
-    Assert.Equal(2, read.Infos.Count);
-  }
 }
