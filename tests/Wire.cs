@@ -5,12 +5,7 @@ using Thrift.Protocol;
 /// <summary>Writes messages with the binary protocol and reads them back, as a caller does.</summary>
 static class Wire
 {
-  public static byte[] Bytes(TAbstractBase message)
-  {
-    MemoryStream stream = new MemoryStream();
-    message.Write(new TBinaryProtocol(stream));
-    return stream.ToArray();
-  }
+  public static byte[] Bytes(TAbstractBase message) => Bytes(message.Write);
 
   /// <summary>Builds raw bytes by hand, for what a well-behaved sender would never write.</summary>
   public static byte[] Bytes(Action<TProtocol> write)
